@@ -1,0 +1,100 @@
+namespace BelneLia.BatchPlus.Types
+{
+    /// <summary>
+    ///  Stores operation type ID values (for calling the operation types, check the library service)
+    /// </summary>
+    public class OperationTypeID
+    {
+        public const int ID_OPERATION_AGE = 1;                              //  This constant value should match the PK of the table "RECIPE_OP_TYPES"
+        public const int ID_OPERATION_CLEAN = 2;
+        public const int ID_OPERATION_QC_TEST = 3;
+        public const int ID_OPERATION_CHARGE = 4;
+        public const int ID_OPERATION_LINE_BLOW = 5;
+        public const int ID_OPERATION_RECYCLE_IN_PLACE = 6;
+        public const int ID_OPERATION_TRANSFER = 7;
+        public const int ID_OPERATION_TRANSFER_TO_INVENTORY = 8;
+        public const int ID_OPERATION_TRANSFER_THROUGH_HEAT_EXCHANGER = 9;
+        public const int ID_OPERATION_CENTRIFUGE = 10;
+        public const int ID_OPERATION_LOAD_COLUMN = 11;
+        public const int ID_OPERATION_ELUTE_COLUMN = 12;
+        public const int ID_OPERATION_REGENERATE_COLUMN = 13;
+        public const int ID_OPERATION_CONCENTRATE = 14;
+        public const int ID_OPERATION_CRYSTALLIZE = 15;
+        public const int ID_OPERATION_DECANT = 16;
+        public const int ID_OPERATION_DISTILL = 17;
+        public const int ID_OPERATION_DRY = 18;
+        public const int ID_OPERATION_EXTRACT = 19;
+        public const int ID_OPERATION_FILTER = 20;
+        public const int ID_OPERATION_FILTER_IN_PLACE = 21;
+        public const int ID_OPERATION_QUENCH = 22;
+        public const int ID_OPERATION_QUENCH_IN_PLACE = 23;
+        public const int ID_OPERATION_WASH_CAKE = 24;
+        public const int ID_OPERATION_COOL = 25;
+        public const int ID_OPERATION_HEAT = 26;
+        public const int ID_OPERATION_HEAT_TO_REFLUX_AND_AGE = 27;
+        public const int ID_OPERATION_EVACUATE = 28;
+        public const int ID_OPERATION_PRESSURIZE = 29;
+        public const int ID_OPERATION_PURGE = 30;
+        public const int ID_OPERATION_VENT = 31;
+        public const int ID_OPERATION_REACT = 32;
+        public const int ID_OPERATION_START_SWEEP = 33;
+        public const int ID_OPERATION_STOP_SWEEP = 34;
+        public const int ID_OPERATION_PH_ADJUST = 35;
+        public const int ID_OPERATION_START = 36;
+        public const int ID_OPERATION_CRYSTALLIZE_CONT = 37;
+        public const int ID_OPERATION_DISTILL_CONT = 38;
+        public const int ID_OPERATION_DRY_CONT = 39;
+        public const int ID_OPERATION_EXTRACT_CONT = 40;
+        public const int ID_OPERATION_FILTER_CONT = 41;
+        public const int ID_OPERATION_REACT_CSTR = 42;
+        public const int ID_OPERATION_EQUILIBRIATE_COLUMN = 43;
+        public const int ID_OPERATION_WASH_COLUMN = 44;
+        public const int ID_OPERATION_MULTI_TRANSFERS = 45;
+        public const int ID_OPERATION_LINE_FLUSH = 46;
+        public const int ID_OPERATION_MULTI_DROP_CENTRIFUGE = 47;
+        public const int ID_OPERATION_UTILIZE = 48;
+        public const int ID_OPERATION_YIELD_REACT = 49;
+        public const int ID_OPERATION_CONTINUOUS_REACT = 50;
+        public const int ID_OPERATION_VENT_OPEN_CLOSE = 51;
+        public const int ID_OPERATION_REACTIVE_DISTILL = 52;
+        public const int ID_OPERATION_FERMENT = 53;
+        public const int ID_OPERATION_CELL_DISRUPT = 54;
+        public const int ID_OPERATION_DIAFILTER = 55;
+        public const int ID_OPERATION_ULTRAFILTER = 56;
+        public const int ID_OPERATION_MICROFILTER = 57;
+        public const int ID_OPERATION_DEPTH_FILTER = 58;
+        public const int ID_OPERATION_CENT_BY_SETTLING = 59;
+        public const int ID_OPERATION_STERILIZE = 60;
+        public const int ID_OPERATION_TRAN_THROUGH_STERILIZER = 61;
+        public const int ID_OPERATION_CONTINUOUS_FERMENT = 62;
+        public const int ID_OPERATION_CUSTOM = 63;
+        public const int ID_OPERATION_MIX = 64;
+        public const int ID_OPERATION_MILL = 65;
+        public const int ID_OPERATION_SCREEN = 66;
+        public const int ID_OPERATION_TRANSFER_CONTINUOUSLY = 67;
+        public const int ID_OPERATION_CLASSIFY = 68;
+        public const int ID_OPERATION_TABLET = 69;
+        public const int ID_OPERATION_PULVERIZE = 70;
+        public const int ID_OPERATION_EXTRUDE = 71;
+        public const int ID_OPERATION_AIR_DRY = 72;
+        public const int ID_OPERATION_GRANULATE = 73;
+        public const int ID_OPERATION_COAT = 74;
+        public const int ID_OPERATION_FREEZE_DRY = 75;
+        public const int ID_OPERATION_PRESSURE_TRANSFER = 76;
+        public const int ID_OPERATION_FILL = 77;
+        public const int ID_OPERATION_MULTI_DROP_FILTER = 78;
+        public const int ID_OPERATION_DECANT_CONT = 79;
+        public const int ID_OPERATION_HIGH_SHEAR_GRANULATE = 80;
+        public const int ID_OPERATION_FILTER_DRY = 81;
+        public const int ID_OPERATION_REFLUX_THROUGH_DEAN_STARK = 82;
+        public const int ID_OPERATION_FLUID_BED_DRY = 83;
+        public const int ID_OPERATION_ROLLER_COMPACT = 84;
+        public const int ID_OPERATION_ENCAPSULATE = 85;
+        public const int ID_OPERATION_CHARGE_TO_AMOUNT = 86;
+        public const int ID_OPERATION_CLEAN_IN_PLACE = 87;
+        public const int ID_OPERATION_PACK_COLUMN = 88;
+        public const int ID_OPERATION_UNPACK_COLUMN = 89;
+        public const int ID_OPERATION_SEPARATE = 90;
+        public const int ID_OPERATION_SET_STATE = 91;
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace BelneLia.BatchPlus.Types
+{
+    [Serializable]
+    public class TypeCustomEquipment : TypeEquipment
+    {
+    }
+}

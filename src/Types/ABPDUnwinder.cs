@@ -1,0 +1,7 @@
+namespace BelneLia.BatchPlus.Types
+{
+    public interface ABPDUnwinder
+    {
+        void Unwind();
+    }
+}
