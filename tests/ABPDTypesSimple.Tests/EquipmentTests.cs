@@ -128,6 +128,7 @@ namespace ABPDTypesSimple.Tests
         [InlineData("type", false)]
         [InlineData("choice", false)]
         [InlineData("count", false)]
+        [InlineData("null", false)]
         public void PropertyTypesCompareEveryField(string difference, bool expected)
         {
             TypeEquipmentProperty other = CreatePropertyType();
@@ -140,9 +141,9 @@ namespace ABPDTypesSimple.Tests
                 case "type": other.Type = TypeValues.TVUOM; break;
                 case "choice": other.Choices[1] = "c"; break;
                 case "count": other.Choices.Add("c"); break;
+                case "null": other = null; break;
             }
             Assert.Equal(expected, CreatePropertyType().IsSame(other));
-            Assert.False(CreatePropertyType().IsSame(null));
         }
 
         private static TypeEquipment CreateEquipmentType(long id)
