@@ -58,7 +58,7 @@ namespace ABPDTypesSimple.Tests
         [Fact]
         public void CopyNewCopiesPropertiesAndServerInformation()
         {
-            Equipment equipment = new Equipment(5, 2, 8) { EquipmentName = "R-101", EquipmentClass = new TypeEquipment { EquipmentClassID = 2 } };
+            Equipment equipment = new Equipment(5, 2, 8) { EquipmentName = "R-101", Status = PersistenceStatus.S_Edit, EquipmentClass = new TypeEquipment { EquipmentClassID = 2 } };
             equipment.EquipmentServerInfo = new EquipmentServerInfo { ServerName = "Plant server", ServerEquipmentID = 77 };
             equipment.Properties[430].Value = "12";
             equipment.Properties[430].UOM = "m3";
@@ -67,6 +67,7 @@ namespace ABPDTypesSimple.Tests
             Equipment copy = equipment.CopyNew();
 
             Assert.Equal((5L, 2L, 8L), (copy.EquipmentID, copy.EquipmentClassID, copy.PlantID));
+            Assert.Equal(("R-101", "R-101", PersistenceStatus.S_Edit), (copy.EquipmentName, copy.ToString(), copy.Status));
             Assert.Same(equipment.EquipmentClass, copy.EquipmentClass);
             Assert.NotSame(equipment.EquipmentServerInfo, copy.EquipmentServerInfo);
             Assert.Equal(("Plant server", 77L), (copy.EquipmentServerInfo.ServerName, copy.EquipmentServerInfo.ServerEquipmentID));

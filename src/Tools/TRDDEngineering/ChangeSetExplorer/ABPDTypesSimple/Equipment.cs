@@ -251,6 +251,8 @@ namespace BelneLia.BatchPlus.Types
             Equipment newEquipment = new Equipment(this.EquipmentID, this.EquipmentClassID, this.PlantID);
             newEquipment.EquipmentClassID = this.EquipmentClassID;
             newEquipment.EquipmentClass = this.EquipmentClass;
+            newEquipment.EquipmentName = this.EquipmentName;
+            newEquipment.Status = this.Status;
 
             if (null != this.EquipmentServerInfo)
             {
