@@ -110,7 +110,8 @@ namespace ABPDTypesSimple.Tests
 
         private static TypeMember CreateMember()
         {
-            TypeMember member = new TypeMember { Name = "Temperature", Value = "25", Text = "Temp", Collapsible = "true", UITypeUserDefined = "TextBox", GroupIndex = 3, IsRangeExcluded = true };
+            TypeMember member = new TypeMember { Name = "Temperature", Value = "25", Text = "Temp", Collapsible = "true", UITypeUserDefined = "TextBox", GroupIndex = 3, IsRangeExcluded = true,
+                DataTypeSecond = "Long", RangeUOM = "degC", UITypeUserDefinedSecond = "Combo", HelpId = "H12" };
             member.GroupType = "Conditions";
             member.DataType = "Double";
             member.Commands.Add(new TypeCommand { Event = "Click", Action = "Run" });
@@ -128,6 +129,7 @@ namespace ABPDTypesSimple.Tests
             Assert.Equal(member.Commands, copy.Commands);
             Assert.Equal(member.UnitTest(), copy.UnitTest());
             Assert.Equal(("Data", "Conditions", 3, true), (copy.MemberType, copy.GroupType, copy.GroupIndex, copy.IsRangeExcluded));
+            Assert.Equal(("Long", "degC", "Combo", "H12"), (copy.DataTypeSecond, copy.RangeUOM, copy.UITypeUserDefinedSecond, copy.HelpId));
         }
 
         [Fact]

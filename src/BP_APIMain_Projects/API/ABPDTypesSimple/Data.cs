@@ -1207,11 +1207,15 @@ namespace BelneLia.BatchPlus.Types
             m.Commands.AddRange(Commands);
             if (DataType != null)
                 m.DataType = string.Copy(DataType);
+            if (DataTypeSecond != null)
+                m.DataTypeSecond = string.Copy(DataTypeSecond);
             m.GroupIndex = this.GroupIndex;
             if (GroupSetType != null)
                 m.GroupSetType = string.Copy(GroupSetType);
             if (GroupType != null)
                 m.GroupType = string.Copy(GroupType);
+            if (HelpId != null)
+                m.HelpId = string.Copy(HelpId);
             m.Internal = this.Internal;
             m.IsColumn = this.IsColumn;
             if (Layout != null)
@@ -1222,6 +1226,8 @@ namespace BelneLia.BatchPlus.Types
                 m.PageManager = string.Copy(PageManager);
             if (Position != null)
                 m.Position = string.Copy(Position);
+            if (RangeUOM != null)
+                m.RangeUOM = string.Copy(RangeUOM);
             if (ReadOnly != null)
                 m.ReadOnly = string.Copy(ReadOnly);
             if (ReferenceElement != null)
@@ -1241,6 +1247,8 @@ namespace BelneLia.BatchPlus.Types
 
             if (UITypeUserDefined != null)
                 m.UITypeUserDefined = string.Copy(UITypeUserDefined);
+            if (UITypeUserDefinedSecond != null)
+                m.UITypeUserDefinedSecond = string.Copy(UITypeUserDefinedSecond);
             if (UIWidth != null)
                 m.UIWidth = string.Copy(UIWidth);
             if (Value != null)
