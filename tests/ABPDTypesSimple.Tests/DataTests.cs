@@ -24,6 +24,14 @@ namespace ABPDTypesSimple.Tests
             Assert.Equal(50100021231UL, decoded.EncodedKey);
         }
 
+        [Fact]
+        public void KeyOfADataElementAloneDecodesBack()
+        {
+            Key key = new Key("Double", 100123);
+            Key decoded = new Key(key.EncodedKey);
+            Assert.Equal((0, key.GroupTypeID, key.GroupIndex, 100123), (decoded.OperationTypeID, decoded.GroupTypeID, decoded.GroupIndex, decoded.DataElementTypeID));
+        }
+
         [Theory]
         [InlineData("LONG", "Long", 2UL)]
         [InlineData("string", "String", 3UL)]
@@ -47,6 +55,8 @@ namespace ABPDTypesSimple.Tests
             Assert.Equal(20030000000000000UL, key.EncodedKeySegmentInstance);
             Assert.Equal(10010010012UL, key.EncodedKeySegmentType);
             Assert.Equal(20030010010010012UL, key.EncodedKey);
+            Key decoded = new Key(key.EncodedKey);
+            Assert.Equal((3, 2, 20030010010010012UL), (decoded.SequenceNumber, decoded.SubgroupIndex, decoded.EncodedKey));
 
             ulong fileSegment;
             Assert.Equal("1002123", new Key("Double", 5, 300002, 200010, 100123).CalculateHelpTopicID(out fileSegment));
@@ -56,6 +66,7 @@ namespace ABPDTypesSimple.Tests
             Assert.Equal(0UL, key.EncodedKey);
             Assert.Equal(0UL, key.EncodedKeySegmentInstance);
             Assert.Equal(0UL, key.EncodedKeySegmentType);
+            Assert.Equal("None", key.Type);
             Assert.Equal(new[] { 0, 0, 0, 0, 0, 0 }, new[] { key.OperationTypeID, key.GroupIndex, key.GroupTypeID, key.DataElementTypeID, key.SequenceNumber, key.SubgroupIndex });
         }
 

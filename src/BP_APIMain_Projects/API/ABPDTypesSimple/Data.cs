@@ -31,6 +31,7 @@ namespace BelneLia.BatchPlus.Types
             ulGroupIndex = 0;
             ulGroupTypeID = 0;
             ulDataElementTypeID = 0;
+            ulType = 0;
 
             // clear all keySegments
             nSequenceNumber = 0;
@@ -74,6 +75,10 @@ namespace BelneLia.BatchPlus.Types
             ulGroupIndex /= 10000;
             ulGroupTypeID /= 10000000;
             ulOperationTypeID /= 10000000000;
+
+            // the instance segment above the type segment
+            nSequenceNumber = ulk / 10000000000000 % 1000;
+            nSubgroupIndex = ulk / 10000000000000000;
         }
 
         /// <summary>
@@ -133,8 +138,8 @@ namespace BelneLia.BatchPlus.Types
         /// <param name="nDataElementTypeIDSource">The n data element type identifier source.</param>
         public Key (string sTypeSource, int nDataElementTypeIDSource)
         {
-            GroupTypeID = 199999;
-            GroupIndex = 299999;
+            GroupTypeID = 0;
+            GroupIndex = 0;
             DataElementTypeID = nDataElementTypeIDSource;
             Type = sTypeSource;
 
