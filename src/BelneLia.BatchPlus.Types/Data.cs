@@ -1038,8 +1038,7 @@ namespace BelneLia.BatchPlus.Types
         /// <returns></returns>
         public string UnitTest()
         {
-            string strXML = "";
-            strXML = "<Group Name=\"" + Name + "\" DatabaseID=\"" + DatabaseID + "\" UIType=\"" + UIType + "\">\n";
+            string strXML = "<Group Name=\"" + Name + "\" DatabaseID=\"" + DatabaseID + "\" UIType=\"" + UIType + "\">\n";
             foreach (TypeMember m in lstMembers)
             {
                 strXML += "     " + m.UnitTest();
@@ -1061,12 +1060,9 @@ namespace BelneLia.BatchPlus.Types
         /// </summary>
         public void UnitTest()
         {
-            string sOutput = null;
-            sOutput = "<GroupSet Name=\"" + Name + "\" DatabaseID=\"" + DatabaseID + "\" UIType=\"" + UIType + "\" Snippable=\"\">\n";
-            int nCount = 0;
+            string sOutput = "<GroupSet Name=\"" + Name + "\" DatabaseID=\"" + DatabaseID + "\" UIType=\"" + UIType + "\" Snippable=\"\">\n";
             foreach (TypeMember mbr in lstMembers)
             {
-                nCount++;
                 sOutput = "     " + mbr.UnitTest();
             }
             sOutput = sOutput + "</GroupSet>";
@@ -1830,12 +1826,9 @@ namespace BelneLia.BatchPlus.Types
         /// <returns></returns>
         public string UnitTest()
         {
-            string strXML = "";
-            strXML = "<Set Name=\"" + Name + "\" DataType=\"" + DataType + "\" UIType=\"" + UIType + "\">\n";
-            int nCount = 0;
+            string strXML = "<Set Name=\"" + Name + "\" DataType=\"" + DataType + "\" UIType=\"" + UIType + "\">\n";
             foreach (TypeMember m in lstMembers)
             {
-                nCount++;
                 Console.Write("     ");
                 strXML += m.UnitTest();
             }
