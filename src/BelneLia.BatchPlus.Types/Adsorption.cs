@@ -157,14 +157,12 @@ namespace BelneLia.BatchPlus.Types
 
                     for (long i = maxValue+1; i < value.Value+1; i++)
                     {
-                        int tmp = (int)i;
-                        this.drivingForceTermDictionary.Add(tmp, new DrivingForceTerm());
+                        this.drivingForceTermDictionary.Add((int)i, new DrivingForceTerm());
                     }
 
                     for (long i = value.Value + 1; i < maxValue+1; i++)
                     {
-                        int tmp = (int)i;
-                        this.drivingForceTermDictionary.Remove(tmp);
+                        this.drivingForceTermDictionary.Remove((int)i);
                     }
                 }
                 else

@@ -25,7 +25,7 @@ namespace BelneLia.BatchPlus.Types
                 BinaryFormatter formatter = new BinaryFormatter();
                 formatter.Serialize(stream, objectPrototype);
                 stream.Position = 0;
-                result = (object)formatter.Deserialize(stream);
+                result = formatter.Deserialize(stream);
             }
             catch (Exception ex)
             {

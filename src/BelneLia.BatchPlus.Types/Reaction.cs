@@ -261,9 +261,6 @@ namespace BelneLia.BatchPlus.Types
             componentBuilder.Length = 0;
             phaseBuilder.Length = 0;
             amountBuilder.Length = 0;
-            componentBuilder.Length = 0;
-            phaseBuilder.Length = 0;
-            amountBuilder.Length = 0;
 
             componentBuilder.Append(TAB_SPACE);
             phaseBuilder.Append(TAB_SPACE);
@@ -311,13 +308,13 @@ namespace BelneLia.BatchPlus.Types
         /// </summary>
         public void ClearRedundantData(string reactionDataSetType)
         {
-            if (string.Compare("LHHW", reactionDataSetType) != 0
-                && string.Compare("Power Law", reactionDataSetType) != 0)
+            if (string.Compare(ReactionDataSetType.LHHW, reactionDataSetType) != 0
+                && string.Compare(ReactionDataSetType.POWER_LAW, reactionDataSetType) != 0)
             {
                 this.Kinetic = null;
             }
 
-            if (string.Compare("LHHW", reactionDataSetType) != 0)
+            if (string.Compare(ReactionDataSetType.LHHW, reactionDataSetType) != 0)
             {
                 this.adsorption.AdsorptionPower = null;
                 this.adsorption.AdsorptionTerms = null;
@@ -579,7 +576,7 @@ namespace BelneLia.BatchPlus.Types
                     string phaseText = string.Empty;
                     if (reactElement.Coefficient != 1)
                     {
-                        componentText = System.Convert.ToDouble(reactElement.Coefficient).ToString("F2") + " ";
+                        componentText = reactElement.Coefficient.ToString("F2") + " ";
                     }
 
                     PureComponent pureComponent = reactElement.Component;

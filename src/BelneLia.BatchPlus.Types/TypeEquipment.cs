@@ -60,7 +60,7 @@ namespace BelneLia.BatchPlus.Types
             {
                 return true;
             }
-            if ((object)this == thatType)
+            if (this == thatType)
             {
                 return true;
             }
