@@ -1058,14 +1058,16 @@ namespace BelneLia.BatchPlus.Types
         /// <summary>
         /// Units the test.
         /// </summary>
-        public void UnitTest()
+        /// <returns></returns>
+        public string UnitTest()
         {
             string sOutput = "<GroupSet Name=\"" + Name + "\" DatabaseID=\"" + DatabaseID + "\" UIType=\"" + UIType + "\" Snippable=\"\">\n";
             foreach (TypeMember mbr in lstMembers)
             {
-                sOutput = "     " + mbr.UnitTest();
+                sOutput += "     " + mbr.UnitTest();
             }
             sOutput = sOutput + "</GroupSet>";
+            return sOutput;
         }
     }
 
@@ -1829,7 +1831,7 @@ namespace BelneLia.BatchPlus.Types
             string strXML = "<Set Name=\"" + Name + "\" DataType=\"" + DataType + "\" UIType=\"" + UIType + "\">\n";
             foreach (TypeMember m in lstMembers)
             {
-                Console.Write("     ");
+                strXML += "     ";
                 strXML += m.UnitTest();
             }
             strXML += "</Set>\n";

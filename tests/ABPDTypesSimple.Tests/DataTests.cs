@@ -158,11 +158,16 @@ namespace ABPDTypesSimple.Tests
             const string memberText = "<Member DataType=\"Double\" UIType=\"TextBox\" Value=\"25\" Text=\"Temp\" Collapsible=\"true\" />";
             TypeSet set = new TypeSet { Name = "Charges", DataType = "Double", UIType = TypeUIs.TUIGrid };
             set.Members.Add(CreateMember());
-            Assert.Equal("<Set Name=\"Charges\" DataType=\"Double\" UIType=\"TUIGrid\">\n" + memberText + "</Set>\n", set.UnitTest());
+            Assert.Equal("<Set Name=\"Charges\" DataType=\"Double\" UIType=\"TUIGrid\">\n     " + memberText + "</Set>\n", set.UnitTest());
 
             TypeGroup group = new TypeGroup { Name = "Main", DatabaseID = 4, UIType = TypeUIs.TUILabel };
             group.Members.Add(CreateMember());
             Assert.Equal("<Group Name=\"Main\" DatabaseID=\"4\" UIType=\"TUILabel\">\n     " + memberText + "</Group>", group.UnitTest());
+
+            TypeGroupSet groupSet = new TypeGroupSet { Name = "Steps", DatabaseID = 5, UIType = TypeUIs.TUILabel };
+            groupSet.Members.Add(CreateMember());
+            groupSet.Members.Add(CreateMember());
+            Assert.Equal("<GroupSet Name=\"Steps\" DatabaseID=\"5\" UIType=\"TUILabel\" Snippable=\"\">\n     " + memberText + "     " + memberText + "</GroupSet>", groupSet.UnitTest());
 
             Assert.Equal("<DataElement Name=\"Batch size\" Type=\"Double\" DataElementID=\"100123\" />",
                 new TypeDataElement("Batch size") { Type = "Double", DataElementID = 100123 }.UnitTest());
