@@ -139,7 +139,7 @@ namespace BelneLia.BatchPlus.Types
             }
             foreach(string s in thisList)
             {
-                if (!thatList.Contains(s))
+                if (thisList.FindAll(x => x == s).Count != thatList.FindAll(x => x == s).Count)
                 {
                     return false;
                 }

@@ -147,6 +147,12 @@ namespace ABPDTypesSimple.Tests
             Assert.Equal(expected, CreatePropertyType().IsSame(other));
         }
 
+        [Fact]
+        public void ListsWithTheSameItemsRepeatedDifferentlyDiffer()
+        {
+            Assert.False(TypeEquipmentProperty.IsSameList(new List<string> { "a", "a", "b" }, new List<string> { "a", "b", "b" }));
+        }
+
         private static TypeEquipment CreateEquipmentType(long id)
         {
             TypeEquipment type = new TypeEquipment { EquipmentClassID = id, EquipmentClassName = "Reactor " + id, ProcessType = TypeEquipmentProcess.Continuous };
