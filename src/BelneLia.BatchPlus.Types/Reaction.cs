@@ -168,7 +168,7 @@ namespace BelneLia.BatchPlus.Types
                             reactElement.Component = pureComponent;
 
                             this.term1.SetReactElement(item.Key, item.Value);
-                            this.Term1.SetReactElement(item.Key, item.Value);
+                            this.term2.SetReactElement(item.Key, item.Value);
 
                         }
                     }
